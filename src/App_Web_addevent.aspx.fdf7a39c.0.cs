@@ -13,10 +13,6 @@ using DhwaniMVP.General;
 using MVPClassLib.DataAccess;
 using MVPClassLib.General;
 using DhwaniMVP.InputControl;
-using DhwaniMVP.Display;
-using MVPClassLib.Web;
-using DhwaniMVP.General.DBConn;
-using DhwaniMVP.General.Web.WebSpecificFunctions;
 using System.Data.SqlClient;
 
 [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

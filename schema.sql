@@ -1,0 +1,1 @@
+CREATE TABLE Events (EventID integer primary key, EventName, Activate);

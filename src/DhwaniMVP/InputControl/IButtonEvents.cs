@@ -1,0 +1,11 @@
+namespace DhwaniMVP.InputControl
+{
+    public interface IButtonEvents
+    {
+        bool AddButtonClicked();
+        bool EditButtonClicked();
+        bool DeleteButtonClicked();
+        bool SaveButtonClicked();
+        bool CancelButtonClicked();
+    }
+}

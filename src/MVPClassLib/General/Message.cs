@@ -1,0 +1,6 @@
+namespace MVPClassLib.General
+{
+    public class Message
+    {
+    }
+}
