@@ -83,9 +83,9 @@ public class Admin_AddEvent : System.Web.UI.Page, System.Web.SessionState.IRequi
         if (!IsPostBack)
         {
 
-            System.Web.UI.WebControls.Label oLabelCategory = Master.FindControl("lblPageHEading").FindControl("lblPageHEading") as System.Web.UI.WebControls.Label;
+            System.Web.UI.WebControls.Label oLabelHeading = Master.FindControl("lblPageHEading") as System.Web.UI.WebControls.Label;
 
-            oLabelCategory.Text = "Add Events";
+            oLabelHeading.Text = "Add Events";
 
             if (!string.IsNullOrEmpty(Request.QueryString["event"]))
             {
