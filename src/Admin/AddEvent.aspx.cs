@@ -100,20 +100,12 @@ public class Admin_AddEvent : System.Web.UI.Page, System.Web.SessionState.IRequi
 
     public bool AddButtonClicked()
     {
-        bool blnSuccess = false;
-        
-        blnSuccess = true;
-        
-        return blnSuccess;
+        return true;
     }
 
     public bool EditButtonClicked()
     {
-        bool blnSuccess = false;
-        
-        blnSuccess = true;      
-
-        return blnSuccess;
+        return true;
     }
 
     public bool DeleteButtonClicked()
